@@ -1,4 +1,4 @@
-// Stand-ins for Unity, Unity Ads, Google's ads and Facebook, each printing what it is asked to do.
+// Stand-ins for Unity, Unity Ads, Google's ads and Facebook.
 using System;
 
 namespace UnityEngine {
